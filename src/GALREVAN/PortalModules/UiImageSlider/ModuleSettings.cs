@@ -1,7 +1,5 @@
 namespace GALREVAN.PortalModules.UiImageSlider
 {
-    using GALREVAN.PortalModules.Base.Modules;
-
     /// <summary>
     /// The UI image slider settings
     /// </summary>
