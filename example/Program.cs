@@ -13,7 +13,7 @@ builder.Services.AddSingleton<TenantSettings>();
 
 var app = builder.Build();
 app.UseStaticFiles();
-// Swiper's and Tailwind's scripts, from `npm install` in this folder.
+// Swiper's and Tailwind's scripts, which the build installs from package.json.
 app.UseStaticFiles(new StaticFileOptions
 {
     FileProvider = new PhysicalFileProvider(Path.Combine(app.Environment.ContentRootPath, "node_modules")),

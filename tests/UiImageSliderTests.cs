@@ -44,6 +44,11 @@ namespace GALREVAN.PortalModules.UiImageSlider.Tests
                 .Select(match => match.Value).ToArray();
         }
 
+        private static string SliderTag(string html)
+        {
+            return Regex.Match(html, "<swiper-container[^>]*>").Value;
+        }
+
         [Fact]
         public async Task SlidesFollowTheImageList()
         {
@@ -78,7 +83,7 @@ namespace GALREVAN.PortalModules.UiImageSlider.Tests
                 ["Style"] = style
             });
 
-            var slider = Regex.Match(html, "<swiper-container[^>]*>").Value;
+            var slider = SliderTag(html);
             Assert.Equal(expected, Regex.Match(slider, "(effect|parallax)=\"[^\"]*\"").Value);
             Assert.Equal(3, Slides(html).Length);
         }
@@ -115,7 +120,7 @@ namespace GALREVAN.PortalModules.UiImageSlider.Tests
                 ["Timer"] = "2500"
             });
 
-            var slider = Regex.Match(html, "<swiper-container[^>]*>").Value;
+            var slider = SliderTag(html);
             Assert.Contains("slides-per-view=\"3\" space-between=\"30\"", slider);
             Assert.Contains("loop=\"false\" pagination=\"false\"", slider);
             Assert.Contains("autoplay=\"false\" autoplay-delay=\"2500\"", slider);
