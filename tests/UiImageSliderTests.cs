@@ -157,7 +157,7 @@ namespace GALREVAN.PortalModules.UiImageSlider.Tests
             CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
             try
             {
-                Assert.Equal("duration-[500ms]", UiImageSiderHelper.GetTimerDuration("0.5"));
+                Assert.Equal("duration-[500ms]", UiImageSliderHelper.GetTimerDuration("0.5"));
             }
             finally
             {

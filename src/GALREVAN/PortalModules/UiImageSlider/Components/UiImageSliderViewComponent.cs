@@ -27,14 +27,14 @@ namespace GALREVAN.PortalModules.UiImageSlider.Components
         {
             var data = await Process(moduleViewModel);
 
-            var hover = UiImageSiderHelper.GetEffectHover(GetMetaFieldValue(data.ModuleConfig, "EffectHover"));
+            var hover = UiImageSliderHelper.GetEffectHover(GetMetaFieldValue(data.ModuleConfig, "EffectHover"));
 
-            var effect = UiImageSiderHelper.GetStyle(GetMetaFieldValue(data.ModuleConfig, "Timer"));
+            var effect = UiImageSliderHelper.GetStyle(GetMetaFieldValue(data.ModuleConfig, "Timer"));
 
-            var style = UiImageSiderHelper.GetStyle(GetMetaFieldValue(data.ModuleConfig, "Style"));
+            var style = UiImageSliderHelper.GetStyle(GetMetaFieldValue(data.ModuleConfig, "Style"));
 
-            var Height = UiImageSiderHelper.GetHeightSlider(GetMetaFieldValue(data.ModuleConfig, "Height"));
-            var Width = UiImageSiderHelper.GetWidthSlider(GetMetaFieldValue(data.ModuleConfig, "Width"));
+            var Height = UiImageSliderHelper.GetHeightSlider(GetMetaFieldValue(data.ModuleConfig, "Height"));
+            var Width = UiImageSliderHelper.GetWidthSlider(GetMetaFieldValue(data.ModuleConfig, "Width"));
 
             List<UiImageSliderViewModel> metaFieldValues = new List<UiImageSliderViewModel>();
             var listImageUrl = GetMetaFieldValue(data.ModuleConfig, "ImageUrl");

@@ -2,7 +2,7 @@ namespace GALREVAN.PortalModules.UiImageSlider.Helpers
 {
     using GALREVAN.PortalModules.UiImageSlider.Models;
 
-    public class UiImageSiderHelper
+    public class UiImageSliderHelper
     {
 
         public static string GetEffectHover(string effectHover)
