@@ -29,14 +29,14 @@ namespace GALREVAN.PortalModules.UiImageSlider.Components
 
             var hover = UiImageSliderHelper.GetEffectHover(GetMetaFieldValue(data.ModuleConfig, "EffectHover"));
 
-            var effect = UiImageSliderHelper.GetStyle(GetMetaFieldValue(data.ModuleConfig, "Timer"));
+            var timer = UiImageSliderHelper.GetStyle(GetMetaFieldValue(data.ModuleConfig, "Timer"));
 
             var style = UiImageSliderHelper.GetStyle(GetMetaFieldValue(data.ModuleConfig, "Style"));
 
-            var Height = UiImageSliderHelper.GetHeightSlider(GetMetaFieldValue(data.ModuleConfig, "Height"));
-            var Width = UiImageSliderHelper.GetWidthSlider(GetMetaFieldValue(data.ModuleConfig, "Width"));
+            var height = UiImageSliderHelper.GetHeightSlider(GetMetaFieldValue(data.ModuleConfig, "Height"));
+            var width = UiImageSliderHelper.GetWidthSlider(GetMetaFieldValue(data.ModuleConfig, "Width"));
 
-            List<UiImageSliderViewModel> metaFieldValues = new List<UiImageSliderViewModel>();
+            List<UiImageSliderViewModel> slides = new List<UiImageSliderViewModel>();
             var listImageUrl = GetMetaFieldValue(data.ModuleConfig, "ImageUrl");
             var resultListImageUrl = ListPropertyImage(listImageUrl);
 
@@ -63,17 +63,17 @@ namespace GALREVAN.PortalModules.UiImageSlider.Components
                 uiImageSlider.Caption = caption;
                 uiImageSlider.LinkUrl = linkUrl;
                 
-                metaFieldValues.Add(uiImageSlider);
+                slides.Add(uiImageSlider);
             }
 
             var result = new UiImageSliderModel
             {
                 ModuleViewModels = data,
-                ListSlider = metaFieldValues.Take(countImageUrl).ToList(),
+                ListSlider = slides.Take(countImageUrl).ToList(),
                 EffectHover = hover,
-                Timer = effect,
-                Height = Height,
-                Width = Width,
+                Timer = timer,
+                Height = height,
+                Width = width,
                 Style = style            
             };
             
